@@ -29,6 +29,24 @@ namespace Amortize
             {
                 preview.Document = this;
                 preview.WindowState = FormWindowState.Maximized;
+
+                // Mono's preview leaves its print button (tag 0) without an action, and this
+                // document's PrintController set to the preview's own.
+                foreach (Control c in preview.Controls)
+                {
+                    if (c is ToolBar)
+                    {
+                        ((ToolBar)c).ButtonClick += (sender, e) =>
+                        {
+                            if (Equals(e.Button.Tag, 0))
+                            {
+                                this.PrintController = new StandardPrintController();
+                                this.Print();
+                            }
+                        };
+                    }
+                }
+
                 preview.ShowDialog();
             }
         }
