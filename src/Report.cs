@@ -66,6 +66,16 @@ namespace Amortize
         }
 
         /// <summary>
+        /// Runs at the end of each pass and releases the font that OnBeginPrint made for it.
+        /// </summary>
+        protected override void OnEndPrint(PrintEventArgs e)
+        {
+            base.OnEndPrint(e);
+
+            _font.Dispose();
+        }
+
+        /// <summary>
         /// Called once per page. It resumes at _item, so rows already printed are not repeated.
         /// </summary>
         protected override void OnPrintPage(PrintPageEventArgs e)
@@ -159,6 +169,7 @@ namespace Amortize
 
             g.DrawString(DateTime.Now.ToString(), small, Brushes.Black, _margin, height - _margin);
             g.DrawString("Page: " + _page, small, Brushes.Black, width - _margin - 60, height - _margin);
+            small.Dispose();
 
             return y;
         }
